@@ -100,7 +100,7 @@ namespace Microsoft.SmallBasic.Library.Internal
 
         public static void EndProgram()
         {
-            System.Console.ResetColor();
+            Console.ResetColor();
         }
     }
 }
